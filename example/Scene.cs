@@ -12,7 +12,7 @@ public static class Scene {
     private static void Main(string[] args) {
         var bird = Add(new Bounce { rb2d = new(), Death_Screen = new(), manager_game = Add(new Game_Manager { Score_text = new() }) });
         Add(new PipeSpawner { BirdScript = bird, Borular = new() { script = new PipeController() }, height = 2, time = 4 });
-        foreach (var obj in MonoBehaviour.scene.ToArray()) obj.SendMessage("Start");
+        foreach (var obj in MonoBehaviour.scene) obj.SendMessage("Start");
         foreach (var arg in args) {
             Input.click = arg == "click";
             MonoBehaviour.Frame(1);
