@@ -34,7 +34,7 @@ public static class Time { public static float timeScale = 1, deltaTime; }
 
 public static class Input { public static bool click; public static bool GetMouseButtonDown(int button) => click; }
 
-public static class Random { public static float Range(float min, float max) => min + (float)System.Random.Shared.NextDouble() * (max - min); }
+public static class Random { public static float Range(float min, float max) => min + System.Random.Shared.NextSingle() * (max - min); }
 
 public class GameObject {
     public string name, tag;
